@@ -5,7 +5,7 @@ using Volo.Abp.Modularity;
 
 namespace Zalvotia.Ics.Gas
 {
-    public class GasApplicationContractsModule : AbpModule
+    public class GasApplicationContractsModule: AbpModule
     {
     }
 }

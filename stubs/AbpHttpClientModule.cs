@@ -8,7 +8,7 @@ using Volo.Abp.Modularity;
 
 namespace Volo.Abp.Http.Client
 {
-    public class AbpHttpClientModule : AbpModule
+    public class AbpHttpClientModule: AbpModule
     {
     }
 
